@@ -1,0 +1,170 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using Microsoft.AspNetCore.Components.Web;
+using Microsoft.JSInterop;
+using SyvaLin.Data;
+using System;
+using System.Threading.Tasks;
+
+namespace SyvaLin.Pages
+{
+    /// <summary>
+    /// Requests to /Digital-menu render this component. It builds its render tree by hand instead
+    /// of from Razor markup.
+    /// </summary>
+    [Route("/Digital-menu")]
+    public class Digital_menu : ComponentBase
+    {
+        IJSObjectReference modual;
+        [Inject]
+        private IJSRuntime JS { get; set; }
+        private bool firstRender = true;
+        /// <summary>
+        /// Browser script can only run once the component has rendered and a browser connection
+        /// exists. The parameter is true only on the first render of this instance, so the script
+        /// runs once per page instance, not on every re-render.
+        /// </summary>
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            if (firstRender)
+
+            {
+
+                // The module import is awaited before the initialize call, so the script has
+                // finished loading before the carousel is started.
+                modual = await JS.InvokeAsync<IJSObjectReference>("import",
+                 "/Pages/Digital-menu.razor.js");
+                await JS.InvokeAsync<object>("initializeSwiperDigialMenu");
+                firstRender = false;
+            }
+
+
+
+
+
+        }
+
+        /// <summary>
+        /// Plain text placed inside PageTitle. It becomes the document title for this page.
+        /// </summary>
+        private const string PageTitleText = "دیجیتال منو";
+
+        /// <summary>
+        /// Added as raw markup, so it is not HTML-encoded. The string must stay well-formed HTML,
+        /// and literal quotes are escaped as \". dir="rtl" lays the Persian breadcrumb out right to
+        /// left.
+        /// </summary>
+        private const string BreadcrumbMarkup =
+            "<div class=\"bg-white\"><div class=\"container\"><div class=\"row\"><div class=\"col-md-9\"><nav dir=\"rtl\" style=\"--bs-breadcrumb-divider: '>';\" class=\"mt-3\" aria-label=\"breadcrumb\"><ol class=\"breadcrumb text-end\"><li class=\"breadcrumb-item\"><a href=\"#\">کانتوسو</a></li>\r\n" +
+            "                        <li class=\"breadcrumb-item active\" aria-current=\"page\">محصولات</li>\r\n" +
+            "                        <li class=\"breadcrumb-item active\" aria-current=\"page\">منو دیجیتال</li></ol></nav></div></div></div></div>\r\n\r\n\r\n";
+
+        /// <summary>
+        /// Four feature tiles. Each tile uses col-5 on small screens and col-md-2 from medium
+        /// widths up, so there are two tiles per row on phones and four per row on wider screens.
+        /// </summary>
+        private const string PropertiesMarkup =
+            "<section><div class=\"valtetec-software-section\"><p class=\"banner-title\">منو دیجیتال</p>\r\n" +
+            "        <p class=\"banner-desc\">متن</p></div>\r\n" +
+            "    <div class=\"valtetec-properties\" data-aos=\"fade-up\" data-aos-once=\"true\" data-aos-anchor-placement=\"top-center\" data-aos-duration=\"1500\"><div class=\"custom-container\"><p class=\"valtetec-property-title\">ویژگی های منوی دیجیتال</p>\r\n" +
+            "            <div class=\"row \"><div class=\"prop-item col-xxl-2 col-xl-2 col-lg-2 col-md-2 mx-auto col-5 m-2\"><img src=\"./assets/images/solutions/Icons/customer.png\" alt>\r\n" +
+            "                    <p>انتخاب توسط مشتری</p></div>\r\n" +
+            "                <div class=\"prop-item col-xxl-2 col-xl-2 col-lg-2 col-md-2 mx-auto col-5 m-2\"><img src=\"./assets/images/solutions/Icons/options.png\" alt>\r\n" +
+            "                    <p>منوی کامل محصولات</p></div>\r\n" +
+            "                <div class=\"prop-item col-xxl-2 col-xl-2 col-lg-2 col-md-2 mx-auto col-5 m-2\"><img src=\"./assets/images/solutions/Icons/hardware.png\" alt>\r\n" +
+            "                    <p>بدون نیاز به سخت افزار</p></div>\r\n" +
+            "                <div class=\"prop-item col-xxl-2 col-xl-2 col-lg-2 col-md-2 mx-auto  col-5 m-2\"><img src=\"./assets/images/solutions/Icons/bar-chart.png\" alt>\r\n" +
+            "                    <p>گزارش گیری پیشرفته</p></div></div></div></div></section>\r\n";
+
+        private const string AdvantageMarkup =
+            "<div class=\"software-advantage-slide\"><div class=\"custom-container\"><p class=\"title\">مزایای منو دیجیتال </p>\r\n" +
+            "        <div class=\"row align-items-center\"><div class=\"col-xxl-6 col-xl-6 col-lg-6 col-md-6\"><img src=\"./assets/images/products/digital-advantage.jpg\" class=\"img-fluid mb-5\" alt></div>\r\n" +
+            "            <div class=\"col-xxl-6 col-xl-6 col-lg-6 col-md-6\"><p style=\"text-align: justify\">\r\n" +
+            "                    رستوران\u200Cداران می\u200Cتوانند به\u200Cطور مؤثر کسب\u200Cوکار خود را با منوی دیجیتالی قابل اسکن از طریق کد QR منو اداره کنند.منوی دیجیتال دسترسی راحت را برای عملیات رستوران فراهم می کند. مشتریان می توانند کد را اسکن کنند و سفارش غذا و نوشیدنی بدهند\r\n" +
+            "                    که مستقیماً سیستم نرم افزار آشپزخانه آن را همزمان رویت می کند و مشتریان می توانند زمان انتظار سفارش را سریع پیگیری کنند. منوی دیجیتال ارتباط CRM بهتری را ارائه می دهد .کد QR منوی مستقر می\u200Cتواند یک تجربه منوی دیجیتال تعاملی برای\r\n" +
+            "                    مشتریان ایجاد کند تا از طریق اسکن کد به آن دسترسی داشته باشند. این یک رابطه یکپارچه رستوران با مشتری را فراهم می کند، زیرا رویکرد نوآورانه بازاریابی را ارائه می دهد.\r\n" +
+            "                </p></div></div></div></div>\r\n\r\n\r\n";
+
+        /// <summary>
+        /// Each slide shows its image at a fixed 213px height, so slides stay the same height
+        /// whatever the source image size.
+        /// </summary>
+        private const string KioskSwiperMarkup =
+            "<div class=\"custom-container\"><div class=\"variety-software-section\"><p class=\"title\">تنوع کیسوک و خدمات دراین راهکار</p>\r\n" +
+            "        <div class=\"swiper digital-menu-swiper\"><div class=\"swiper-wrapper\"><div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/diva14\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/14-divari.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                            <p>کیوسک 14 اینچ دیواری</p></div></a></div>\r\n" +
+            "                <div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/diva21\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/21-divari.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                            <p>کیوسک 21 اینچ دیواری </p></div></a></div>\r\n" +
+            "                <div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/ista14\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/14-istade.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                            <p> کیوسک 14 اینچ ایستاده</p></div></a></div>\r\n" +
+            "                <div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/ista21\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/21-istade.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                            <p>کیوسک 21 اینچ ایستاده</p></div></a></div>\r\n" +
+            "                <div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/ista21\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/21-istade.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                            <p>کیوسک 21 اینچ ایستاده</p></div></a></div>\r\n" +
+            "                <div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/micro\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/micro.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                            <p> کیوسک 5.5 اینچ ماکرو</p></div></a></div>\r\n" +
+            "                <div class=\"swiper-slide\"><div class=\"brand-wrapper\"></div></div></div>\r\n" +
+            "            <div class=\"swiper-pagination\"></div></div></div></div>\r\n\r\n\r\n\r\n\r\n\r\n";
+
+        private const string PartsTitleMarkup =
+            "<p class=\"kiosk-parts-title\">قطعات کیوسک</p>\r\n";
+
+        private const string PartsImageMarkup =
+            "<div class=\"text-center mb-5 p-3\"><img src=\"./assets/images/kiosks/selfordering-21/kiosk-parts.jpg\" class=\"img-fluid mx-auto\" alt></div>\r\n";
+
+        /// <summary>
+        /// %20 is the URL-encoded space in the file name "shapes right.svg". A raw space would
+        /// break the src attribute.
+        /// </summary>
+        private const string PartsTableMarkup =
+            "<section class=\"valtetec-software-parts\"><img src=\"./assets/images/home/shapes.svg\" class=\"shape-left\" alt>\r\n" +
+            "    <img src=\"./assets/images/home/shapes%20right.svg\" class=\"shape-right\" alt>\r\n" +
+            "    <table class=\"table rounded  mt-5 text-start\"><tbody><tr><td style=\"background-color: #D8D8D8;font-weight: bold\">مشخصه 1</td>\r\n" +
+            "                <td style=\"background-color: white\">مقدار</td></tr>\r\n" +
+            "            <tr><td style=\"background-color: #D8D8D8;font-weight: bold\">مشخصه 1</td>\r\n" +
+            "                <td style=\"background-color: white\">مقدار</td></tr>\r\n" +
+            "            <tr><td style=\"background-color: #D8D8D8;font-weight: bold\">مشخصه 1</td>\r\n" +
+            "                <td style=\"background-color: white\">مقدار</td></tr>\r\n" +
+            "            <tr><td style=\"background-color: #D8D8D8;font-weight: bold\">مشخصه 1</td>\r\n" +
+            "                <td style=\"background-color: white\">مقدار</td></tr>\r\n" +
+            "            <tr><td style=\"background-color: #D8D8D8;font-weight: bold\">مشخصه 1</td>\r\n" +
+            "                <td style=\"background-color: white\">مقدار</td></tr>\r\n" +
+            "            <tr><td style=\"background-color: #D8D8D8;font-weight: bold\">مشخصه 1</td>\r\n" +
+            "                <td style=\"background-color: white\">مقدار</td></tr></tbody></table></section>\r\n";
+
+        private const string DownloadButtonsMarkup =
+            "<div class=\"text-center my-5\"><button class=\"btn download-btn\">دانلود داکیومنت</button>\r\n" +
+            "    <button class=\"btn download-btn\">دانلود داکیومنت</button>\r\n" +
+            "    <button class=\"btn download-btn\">دانلود داکیومنت</button></div>";
+
+        /// <summary>
+        /// Sequence numbers 0 to 11 are fixed literals, one per call site. The diff uses them to
+        /// match nodes between renders, so each must stay unique and unchanged when sections are
+        /// added or reordered.
+        /// </summary>
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            // This fragment writes into its own builder, which PageTitle supplies. Its sequence
+            // number 2 is therefore counted separately from the outer 0 to 11.
+            RenderFragment titleContent = title => title.AddMarkupContent(2, PageTitleText);
+
+            // PageTitle is opened, given its content, then closed before any sibling markup is
+            // added. Attributes can only be added while the component is open.
+            builder.OpenComponent<PageTitle>(0);
+            builder.AddAttribute(1, nameof(PageTitle.ChildContent), titleContent);
+            builder.CloseComponent();
+
+            // The sections are emitted in page order from top to bottom. Changing the order of
+            // these calls moves the sections on the page.
+            builder.AddMarkupContent(3, "\r\n\r\n");
+            builder.AddMarkupContent(4, BreadcrumbMarkup);
+            builder.AddMarkupContent(5, PropertiesMarkup);
+            builder.AddMarkupContent(6, AdvantageMarkup);
+            builder.AddMarkupContent(7, KioskSwiperMarkup);
+            builder.AddMarkupContent(8, PartsTitleMarkup);
+            builder.AddMarkupContent(9, PartsImageMarkup);
+            builder.AddMarkupContent(10, PartsTableMarkup);
+            builder.AddMarkupContent(11, DownloadButtonsMarkup);
+        }
+    }
+}
