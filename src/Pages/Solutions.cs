@@ -9,7 +9,6 @@ namespace SyvaLin.Pages
     using Microsoft.AspNetCore.Components.Routing;
     using Microsoft.AspNetCore.Components.Web;
     using Microsoft.AspNetCore.Components.Web.Virtualization;
-    using Microsoft.AspNetCore.Components.WebAssembly.Http;
     using Microsoft.JSInterop;
     using SyvaLin;
     using SyvaLin.Shared;

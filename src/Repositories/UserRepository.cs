@@ -28,11 +28,13 @@ public class UserRepository : IUserRepository
         var json = JsonConvert.SerializeObject(user);
         var content = new StringContent(json, Encoding.UTF8, "application/json");
         HttpResponseMessage result = await _http.PostAsync(_URL + "/registerUser", content);
-        // Data stays false. Only Success, which is true for any 2xx status, carries the outcome.
+        // Success is true for any 2xx status; Response is then the API's answer, whether it stored
+        // the request.
         return new ResponseData<bool>()
         {
             HttpResponse = result,
-            Success = result.IsSuccessStatusCode
+            Success = result.IsSuccessStatusCode,
+            Response = result.IsSuccessStatusCode && JsonConvert.DeserializeObject<bool>(await result.Content.ReadAsStringAsync())
         };
     }
 

@@ -1,0 +1,3 @@
+import { paginatedSlider } from '../js/sliders.js';
+
+window.initializeSwiperDigialMenu = () => paginatedSlider('.digital-menu-swiper');

@@ -1,0 +1,3 @@
+import { paginatedSlider } from '../js/sliders.js';
+
+window.initializeSwiperEcommerce = () => paginatedSlider('.Ecommerce-swiper');

@@ -1,0 +1,4 @@
+import { paginatedSlider } from '../js/sliders.js';
+
+window.initializeSwiperTop = () => paginatedSlider('.home-banners-wrapper');
+window.initializeSwiperBrand = () => paginatedSlider('.brand-swiper');

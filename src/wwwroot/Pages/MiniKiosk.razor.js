@@ -1,0 +1,3 @@
+import { thumbsSlider } from '../js/sliders.js';
+
+window.initializeSwiperMini = () => thumbsSlider('.swiper-custom-thumb', '.swiper-custom');

@@ -1,0 +1,3 @@
+import { thumbsSlider } from '../js/sliders.js';
+
+window.initializeSwiperPowertank = () => thumbsSlider('.swiper-custom-thumb-power', '.swiper-custom-power');

@@ -1,0 +1,3 @@
+export function onMoveToUp() {
+    window.scrollTo({ top: 0, behavior: 'smooth' });
+}

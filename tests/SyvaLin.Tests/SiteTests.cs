@@ -1,0 +1,118 @@
+using System.Net;
+using AngleSharp.Dom;
+using AngleSharp.Html.Parser;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Xunit;
+
+namespace SyvaLin.Tests;
+
+/// <summary>
+/// The site as Program starts it: every page, NotFound, the head's metadata and the error page.
+/// </summary>
+public class SiteTests : IClassFixture<WebApplicationFactory<Program>>
+{
+    private readonly HttpClient _client;
+
+    public SiteTests(WebApplicationFactory<Program> factory)
+    {
+        _client = factory.CreateClient();
+    }
+
+    private async Task<IDocument> Open(string address)
+    {
+        var response = await _client.GetAsync(address);
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        return new HtmlParser().ParseDocument(await response.Content.ReadAsStringAsync());
+    }
+
+    private static void AssertInsideLayout(IDocument page)
+    {
+        Assert.NotNull(page.QuerySelector(".desktop.menuDeskTop"));
+        Assert.NotNull(page.QuerySelector("#contactHref form"));
+        Assert.NotNull(page.QuerySelector("footer.footer"));
+    }
+
+    [Theory]
+    [InlineData("/", "راهکارهای سلف سرویس Valtetec")]
+    [InlineData("/Home", "راهکارهای سلف سرویس نیکو")]
+    [InlineData("/markets", "راهکارهای تاراک")]
+    [InlineData("/markets/healthcare-kiosks", "راهکار صندوق سلف سرویس")]
+    [InlineData("/markets/healthcare-kiosks/laboratory", "نرم افزار پذیرش آزمایشگاه")]
+    [InlineData("/markets/transportation-kiosks/ticketing-kiosk", "نرم افزار بلیت دهی حمل و نقل")]
+    [InlineData("/markets/self-ordering-kiosks", "سوغاتی فروشی ها")]
+    [InlineData("/markets/self-ordering-kiosks/general-ordering", "نرم افزار سفارش گیری عمومی")]
+    [InlineData("/markets/self-ordering-kiosks/light-ordering", "نرم افزار سفارش گیری سبک")]
+    [InlineData("/markets/self-ordering-kiosks/weight", "نرم افزار صندوق وزنی")]
+    [InlineData("/markets/self-ordering-kiosks/handheld-mobile-pos", "نرم افزار سفارش گیری گارسون")]
+    [InlineData("/markets/self-ordering-kiosks/virtual-menu", "نرم افزار منوی مجازی")]
+    [InlineData("/markets/tourism-kiosks", "راهکار جامع مدیریت گردشگری")]
+    [InlineData("/markets/tourism-kiosks/ticketing-kiosk", "نرم افزار بلیت دهی گردشگری")]
+    [InlineData("/markets/charity-kiosks/charity", "امکانات نرم افزار خیریه")]
+    [InlineData("/markets/charity-kiosks/vow", "امکانات نرم افزار نذورات")]
+    [InlineData("/applications", "کاربردهای آریتا")]
+    [InlineData("/applications/self-ordering-kiosks", "چرا کیوسک های سفارش گیری؟")]
+    [InlineData("/applications/ticketing-kiosk", "چرا کیوسک های بلیت دهی؟")]
+    [InlineData("/applications/payment-kiosks", "چرا کیوسک های پرداخت؟")]
+    [InlineData("/applications/reception-kiosks", "چرا کیوسک های پذیرش؟")]
+    [InlineData("/applications/information-kiosks", "چرا کیوسک های اطلاع رسانی؟")]
+    [InlineData("/hardwares", "سخت افزارهای زیتراک")]
+    [InlineData("/hardwares/macro-kiosk", "ماکرو ایستاده")]
+    [InlineData("/hardwares/mini-kiosk", "مینی ایستاده")]
+    [InlineData("/hardwares/micro-kiosk", "میکرو رومیزی")]
+    [InlineData("/hardwares/powertank", "ارزش و ضرورت این راهکار")]
+    [InlineData("/softwares", "نرم افزارهای آریکو")]
+    [InlineData("/softwares/store-management-software", "خلاصه مراحل استفاده")]
+    [InlineData("/softwares/tourism-management-software", "نحوه عملکرد نرم افزار")]
+    [InlineData("/support-services", "قالب های پشتیبانی")]
+    [InlineData("/about-valtetec", "داستان نیکو")]
+    [InlineData("/about/design", "طراحی چیست؟")]
+    [InlineData("/Digital-menu", "ویژگی های منوی دیجیتال")]
+    [InlineData("/Ecommerce-website-design", "ویژگی های وبسایت فروشگاهی")]
+    [InlineData("/WaiterOrderingSystem", "ویژگی های پکیج سفارش گیری گارسون")]
+    public async Task EveryRoute_ShowsItsOwnPageInsideTheLayout(string address, string pageText)
+    {
+        var page = await Open(address);
+
+        Assert.Contains(pageText, page.QuerySelector("article.content")!.TextContent);
+        AssertInsideLayout(page);
+    }
+
+    [Fact]
+    public async Task AnAddressWithNoPage_ShowsNotFoundInsideTheLayout()
+    {
+        var page = await Open("/no-such-page");
+
+        Assert.Contains("صفحه ای در این نشانی پیدا نشد", page.QuerySelector("article.content")!.TextContent);
+        AssertInsideLayout(page);
+    }
+
+    [Fact]
+    public async Task TheHead_CarriesTheMetadataOfTheLongestKeyTheAddressEndsWith()
+    {
+        var laboratory = await Open("/markets/healthcare-kiosks/laboratory");
+        Assert.Equal("کیوسک پذیرش آزمایشگاهی نیکو", laboratory.Head!.QuerySelector("title")!.TextContent);
+        Assert.Equal("کیوسک نوبت دهی آزمایشگاه و پرداخت | نیکو",
+            laboratory.Head.QuerySelector("meta[name=description]")!.GetAttribute("content"));
+        Assert.Equal("https://kiosk-solutions.example/markets/healthcare-kiosks/laboratory",
+            laboratory.Head.QuerySelector("link[rel=canonical]")!.GetAttribute("href"));
+        // The page's own PageTitle reaches the head too, through HeadOutlet.
+        Assert.Contains(laboratory.Head.QuerySelectorAll("title"), title => title.TextContent == "راهکار پذیرش آزمایشگاه");
+
+        var unknown = await Open("/no-such-page");
+        Assert.Equal("", unknown.Head!.QuerySelector("title")!.TextContent);
+        Assert.Equal("", unknown.Head.QuerySelector("meta[name=description]")!.GetAttribute("content"));
+        Assert.Equal("", unknown.Head.QuerySelector("link[rel=canonical]")!.GetAttribute("href"));
+
+        var home = await Open("/");
+        Assert.NotNull(home.Head!.QuerySelector("script[type='application/ld+json']"));
+    }
+
+    [Fact]
+    public async Task TheErrorPage_ShowsTheRequestId()
+    {
+        var page = await Open("/Error");
+
+        Assert.Contains("Request ID:", page.Body!.TextContent);
+        Assert.False(string.IsNullOrWhiteSpace(page.QuerySelector("code")!.TextContent));
+    }
+}
