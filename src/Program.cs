@@ -25,7 +25,7 @@ if (!app.Environment.IsDevelopment())
 app.MapStaticAssets();
 // The components' JS modules, which the build leaves out of the static assets (see the project file).
 app.UseStaticFiles();
-// The npm packages (bootstrap, swiper, aos, font-awesome) that the build installs, under /lib.
+// The npm packages (bootstrap, swiper, aos, fontawesome-free, bootstrap-icons) that the build installs, under /lib.
 app.UseStaticFiles(new StaticFileOptions
 {
     FileProvider = new PhysicalFileProvider(Path.Combine(app.Environment.ContentRootPath, "node_modules")),

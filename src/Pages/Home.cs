@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Routing;
+using Microsoft.JSInterop;
 
 namespace SyvaLin.Pages;
 
@@ -27,6 +28,22 @@ namespace SyvaLin.Pages;
 	/// panes.
 	/// </summary>
 	private const string TabSeparator = "\r\n            ";
+
+	[Inject] IJSRuntime JS { get; set; } = default!;
+
+	/// <summary>
+	/// Starts the banner and brand sliders once their markup is in the DOM, with the module and
+	/// globals that Index uses for the same two classes.
+	/// </summary>
+	protected override async Task OnAfterRenderAsync(bool firstRender)
+	{
+		if (firstRender)
+		{
+			await JS.InvokeAsync<IJSObjectReference>("import", "./Pages/Index.razor.js");
+			await JS.InvokeAsync<object>("initializeSwiperTop");
+			await JS.InvokeAsync<object>("initializeSwiperBrand");
+		}
+	}
 	
     /// <summary>
     /// Builds the whole page by hand. Every sequence number must stay fixed for its call site and

@@ -269,7 +269,7 @@ namespace SyvaLin.Services
                     Canonical = "https://kiosk-solutions.example/contact-us"
                 }
             },
-            { "/about/design/", new MetadataValue()
+            { "/about/design", new MetadataValue()
                 {
                     Title = "طراحی در شرکت راهکارهای کیوسک نیکو",
                     Description = "طراحی صنعتی، طراحی واسط کاربری، طراحی خدمات و فرایند طراحی در شرکت راهکارهای کیوسک نیکو",

@@ -53,11 +53,24 @@ public class BrowserSideTests : IClassFixture<WebApplicationFactory<Program>>
             .Concat(page.QuerySelectorAll("script[src]").Select(script => script.GetAttribute("src")))
             .ToList();
 
-        Assert.Equal(10, files.Count);
+        Assert.Equal(11, files.Count);
         foreach (var file in files)
         {
             Assert.NotEmpty(await _client.GetByteArrayAsync(file));
         }
+    }
+
+    [Fact]
+    public void Home_StartsItsTwoSlidersOnTheFirstRender()
+    {
+        using var context = new BunitContext();
+        context.JSInterop.Mode = JSRuntimeMode.Loose;
+
+        context.Render<Pages.Home>();
+
+        Assert.Equal(new object[] { "./Pages/Index.razor.js" }, context.JSInterop.VerifyInvoke("import").Arguments);
+        context.JSInterop.VerifyInvoke("initializeSwiperTop");
+        context.JSInterop.VerifyInvoke("initializeSwiperBrand");
     }
 
     [Fact]

@@ -38,6 +38,7 @@ public class SiteTests : IClassFixture<WebApplicationFactory<Program>>
     [InlineData("/markets", "راهکارهای تاراک")]
     [InlineData("/markets/healthcare-kiosks", "راهکار صندوق سلف سرویس")]
     [InlineData("/markets/healthcare-kiosks/laboratory", "نرم افزار پذیرش آزمایشگاه")]
+    [InlineData("/markets/transportation-kiosks", "راهکارهایی که تاراک در صنعت حمل و نقل ارائه می دهد")]
     [InlineData("/markets/transportation-kiosks/ticketing-kiosk", "نرم افزار بلیت دهی حمل و نقل")]
     [InlineData("/markets/self-ordering-kiosks", "سوغاتی فروشی ها")]
     [InlineData("/markets/self-ordering-kiosks/general-ordering", "نرم افزار سفارش گیری عمومی")]
@@ -47,6 +48,7 @@ public class SiteTests : IClassFixture<WebApplicationFactory<Program>>
     [InlineData("/markets/self-ordering-kiosks/virtual-menu", "نرم افزار منوی مجازی")]
     [InlineData("/markets/tourism-kiosks", "راهکار جامع مدیریت گردشگری")]
     [InlineData("/markets/tourism-kiosks/ticketing-kiosk", "نرم افزار بلیت دهی گردشگری")]
+    [InlineData("/markets/charity-kiosks", "راهکارهایی که تاراک در صنعت خیریه و نذورات ارائه می دهد")]
     [InlineData("/markets/charity-kiosks/charity", "امکانات نرم افزار خیریه")]
     [InlineData("/markets/charity-kiosks/vow", "امکانات نرم افزار نذورات")]
     [InlineData("/applications", "کاربردهای آریتا")]
@@ -66,6 +68,8 @@ public class SiteTests : IClassFixture<WebApplicationFactory<Program>>
     [InlineData("/support-services", "قالب های پشتیبانی")]
     [InlineData("/about-valtetec", "داستان نیکو")]
     [InlineData("/about/design", "طراحی چیست؟")]
+    // The page is its route alone: the layout's contact section is its content.
+    [InlineData("/contact-us", "")]
     [InlineData("/Digital-menu", "ویژگی های منوی دیجیتال")]
     [InlineData("/Ecommerce-website-design", "ویژگی های وبسایت فروشگاهی")]
     [InlineData("/WaiterOrderingSystem", "ویژگی های پکیج سفارش گیری گارسون")]
@@ -74,6 +78,7 @@ public class SiteTests : IClassFixture<WebApplicationFactory<Program>>
         var page = await Open(address);
 
         Assert.Contains(pageText, page.QuerySelector("article.content")!.TextContent);
+        Assert.DoesNotContain("صفحه ای در این نشانی پیدا نشد", page.QuerySelector("article.content")!.TextContent);
         AssertInsideLayout(page);
     }
 
@@ -97,6 +102,12 @@ public class SiteTests : IClassFixture<WebApplicationFactory<Program>>
             laboratory.Head.QuerySelector("link[rel=canonical]")!.GetAttribute("href"));
         // The page's own PageTitle reaches the head too, through HeadOutlet.
         Assert.Contains(laboratory.Head.QuerySelectorAll("title"), title => title.TextContent == "راهکار پذیرش آزمایشگاه");
+
+        // A key is the route as every link writes it, with no slash at the end.
+        var design = await Open("/about/design");
+        Assert.Equal("طراحی در شرکت راهکارهای کیوسک نیکو", design.Head!.QuerySelector("title")!.TextContent);
+        Assert.Equal("طراحی صنعتی، طراحی واسط کاربری، طراحی خدمات و فرایند طراحی در شرکت راهکارهای کیوسک نیکو",
+            design.Head.QuerySelector("meta[name=description]")!.GetAttribute("content"));
 
         var unknown = await Open("/no-such-page");
         Assert.Equal("", unknown.Head!.QuerySelector("title")!.TextContent);
