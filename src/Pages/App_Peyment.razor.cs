@@ -111,9 +111,7 @@ namespace SyvaLin.Pages
             builder.AddMarkupContent(37, HealthTitleMarkup);
             builder.AddMarkupContent(38, HealthTextMarkup);
             builder.OpenComponent<NavLink>(39);
-            // This href points at a tourism path, while the card's text and banner are about
-            // health.
-            builder.AddAttribute(40, "href", "/markets/tourism-kiosks/ticketing-kiosk");
+            builder.AddAttribute(40, "href", "/markets/healthcare-kiosks");
             builder.AddAttribute(41, "class", "btn btn-orange-n text-white mt-4 mb-3");
             builder.AddAttribute(42, "style", LinkStyle);
             builder.AddAttribute(43, "ChildContent", (RenderFragment)(link => link.AddMarkupContent(44, HealthLinkContent)));

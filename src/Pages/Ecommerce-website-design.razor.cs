@@ -2,6 +2,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
+using SyvaLin.Services;
 using SyvaLin.Data;
 using System;
 using System.Threading.Tasks;
@@ -13,9 +14,15 @@ namespace SyvaLin.Pages
     /// hand instead of from Razor markup.
     /// </summary>
     [Route("/Ecommerce-website-design")]
-    public class Ecommerce_website_design : ComponentBase
+    public class Ecommerce_website_design : ComponentBase, IAsyncDisposable
     {
         IJSObjectReference modual;
+
+        /// <summary>
+        /// Releases the module when the page goes away.
+        /// </summary>
+        public ValueTask DisposeAsync() => modual.Release();
+
         [Inject]
         private IJSRuntime JS { get; set; }
         private bool firstRender = true;
@@ -92,17 +99,17 @@ namespace SyvaLin.Pages
         /// </summary>
         private const string KioskSwiperMarkup =
             "<div class=\"custom-container\"><div class=\"variety-software-section\"><p class=\"title\">تنوع کیسوک و خدمات دراین راهکار</p>\r\n" +
-            "        <div class=\"swiper Ecommerce-swiper\"><div class=\"swiper-wrapper\"><div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/diva14\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/14-divari.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "        <div class=\"swiper Ecommerce-swiper\"><div class=\"swiper-wrapper\"><div class=\"swiper-slide\"><a href=\"/hardwares/mini-kiosk#macroDiva\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/14-divari.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
             "                            <p>کیوسک 14 اینچ دیواری</p></div></a></div>\r\n" +
-            "                <div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/diva21\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/21-divari.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                <div class=\"swiper-slide\"><a href=\"/hardwares/macro-kiosk#macroDiva\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/21-divari.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
             "                            <p>کیوسک 21 اینچ دیواری </p></div></a></div>\r\n" +
-            "                <div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/ista14\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/14-istade.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                <div class=\"swiper-slide\"><a href=\"/hardwares/mini-kiosk#macroIsta\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/14-istade.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
             "                            <p> کیوسک 14 اینچ ایستاده</p></div></a></div>\r\n" +
-            "                <div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/ista21\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/21-istade.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                <div class=\"swiper-slide\"><a href=\"/hardwares/macro-kiosk#macroIsta\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/21-istade.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
             "                            <p>کیوسک 21 اینچ ایستاده</p></div></a></div>\r\n" +
-            "                <div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/ista21\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/21-istade.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                <div class=\"swiper-slide\"><a href=\"/hardwares/macro-kiosk#macroIsta\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/21-istade.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
             "                            <p>کیوسک 21 اینچ ایستاده</p></div></a></div>\r\n" +
-            "                <div class=\"swiper-slide\"><a routerLink=\"/kiosks/design/micro\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/micro.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
+            "                <div class=\"swiper-slide\"><a href=\"/hardwares/micro-kiosk\" style=\"text-decoration: none!important;color: black;\"><div class=\"slide-item\"><img src=\"./assets/images/kiosks/micro.jpg\" style=\"height: 213px\" class=\"img-fluid\" alt>\r\n" +
             "                            <p> کیوسک 5.5 اینچ ماکرو</p></div></a></div>\r\n" +
             "                <div class=\"swiper-slide\"><div class=\"brand-wrapper\"></div></div></div>\r\n" +
             "            <div class=\"swiper-pagination\"></div></div></div></div>\r\n\r\n\r\n";

@@ -2,6 +2,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.JSInterop;
+using SyvaLin.Services;
 
 namespace SyvaLin.Pages;
 
@@ -12,7 +13,7 @@ namespace SyvaLin.Pages;
 	/// "/home" reaches it too.
 	/// </summary>
 	[Microsoft.AspNetCore.Components.RouteAttribute("/Home")]
-	public class Home : ComponentBase
+	public class Home : ComponentBase, IAsyncDisposable
 	{
 	
 	/// <summary>
@@ -30,6 +31,12 @@ namespace SyvaLin.Pages;
 	private const string TabSeparator = "\r\n            ";
 
 	[Inject] IJSRuntime JS { get; set; } = default!;
+	private IJSObjectReference? modual;
+
+	/// <summary>
+	/// Releases the module when the page goes away.
+	/// </summary>
+	public ValueTask DisposeAsync() => modual.Release();
 
 	/// <summary>
 	/// Starts the banner and brand sliders once their markup is in the DOM, with the module and
@@ -39,7 +46,7 @@ namespace SyvaLin.Pages;
 	{
 		if (firstRender)
 		{
-			await JS.InvokeAsync<IJSObjectReference>("import", "./Pages/Index.razor.js");
+			modual = await JS.InvokeAsync<IJSObjectReference>("import", "./Pages/Index.razor.js");
 			await JS.InvokeAsync<object>("initializeSwiperTop");
 			await JS.InvokeAsync<object>("initializeSwiperBrand");
 		}

@@ -3,6 +3,7 @@ using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
+using SyvaLin.Services;
 
 namespace SyvaLin.Pages
 {
@@ -11,11 +12,17 @@ namespace SyvaLin.Pages
     /// .razor markup to keep in sync with it.
     /// </summary>
     [Route("/")]
-    public class Index : ComponentBase
+    public class Index : ComponentBase, IAsyncDisposable
     {
        private bool firstRender = true;
         [Inject] IJSRuntime JS { get; set; } = default!;
         private IJSObjectReference? modual { get; set; }
+
+        /// <summary>
+        /// Releases the module when the page goes away.
+        /// </summary>
+        public ValueTask DisposeAsync() => modual.Release();
+
         /// <summary>
         /// Sliders are started here and not in OnInitialized, because JS interop needs a live
         /// circuit and the slider elements must already be in the DOM. Both of these hold only

@@ -3,6 +3,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
+using SyvaLin.Services;
 
 namespace SyvaLin.Pages
 {
@@ -11,7 +12,7 @@ namespace SyvaLin.Pages
     /// page has no parameters, so every visit renders the same content.
     /// </summary>
     [Route("/hardwares/macro-kiosk")]
-    public class MacroKiosk : ComponentBase
+    public class MacroKiosk : ComponentBase, IAsyncDisposable
     {
         private bool firstRender = true;
 
@@ -51,6 +52,11 @@ namespace SyvaLin.Pages
         /// Holds the module imported on first render. It is null until that import completes.
         /// </summary>
         IJSObjectReference modual;
+
+        /// <summary>
+        /// Releases the module when the page goes away.
+        /// </summary>
+        public ValueTask DisposeAsync() => modual.Release();
 
         /// <summary>
         /// All content comes from constant strings and the component holds no render state. Every
@@ -764,11 +770,6 @@ namespace SyvaLin.Pages
                         <th scope=""row""> حافظه  </th>
                         <td>4 گیگابایت</td>
                         <td> 4 گیگابایت </td>
-                    </tr>
-                    <tr>
-                        <th scope=""row""> درگاه های ارتباطی  </th>
-                        <td>LAN-Wifi-HDMI-USB-COM-VGA </td>
-                        <td>  LAN-Wifi-HDMI-USB-COM-VGA </td>
                     </tr>
                     <tr>
                         <th scope=""row""> درگاه های ارتباطی  </th>

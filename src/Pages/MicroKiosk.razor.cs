@@ -1,13 +1,20 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
+using SyvaLin.Services;
 using System;
 using System.Threading.Tasks;
 
 namespace SyvaLin.Pages
 {
-    public partial class MicroKiosk
+    public partial class MicroKiosk : IAsyncDisposable
     {
         private IJSObjectReference modual = default!;
+
+        /// <summary>
+        /// Releases the module when the page goes away.
+        /// </summary>
+        public ValueTask DisposeAsync() => modual.Release();
+
         private bool firstRender = true;
         [Inject]
         IJSRuntime JS { get; set; } = default!;

@@ -2,6 +2,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
+using SyvaLin.Services;
 using static System.Net.Mime.MediaTypeNames;
 namespace SyvaLin.Pages
 {
@@ -10,7 +11,7 @@ namespace SyvaLin.Pages
     /// path do not depend on it.
     /// </summary>
     [Route(("/hardwares/mini-kiosk"))]
-    public class MiniKiosk : ComponentBase
+    public class MiniKiosk : ComponentBase, IAsyncDisposable
     {
         /// <summary>
         /// The runtime is supplied by dependency injection, so it is non-null only once the
@@ -23,6 +24,12 @@ namespace SyvaLin.Pages
         /// render.
         /// </summary>
         IJSObjectReference modual;
+
+        /// <summary>
+        /// Releases the module when the page goes away.
+        /// </summary>
+        public ValueTask DisposeAsync() => modual.Release();
+
         /// <summary>
         /// This field is separate from the OnAfterRenderAsync parameter of the same name. Inside
         /// that method the parameter hides the field.

@@ -72,25 +72,25 @@ using SyvaLin
             // This block is the tab bar for large screens. The Bootstrap classes d-none and
             // d-lg-block hide it below the lg breakpoint. The tabs depend on Bootstrap's script
             // reading the data-bs-toggle and data-bs-target attributes, because Blazor attaches no
-            // handlers to a raw markup string. The "(click)" and "#name" attributes are passed to
-            // the browser as plain text.
+            // handlers to a raw markup string. Each tab's onclick scrolls to the section whose id
+            // it names.
             __builder.AddMarkupContent(4, @"<div class=""custom-container""><div class=""support-section d-none d-lg-block""><div class=""valtetec-hardware-titles""><p> پشتیبانی نیکو</p></div>
 
-        <nav><div class=""nav nav-tabs"" id=""nav-tab"" role=""tablist""><button class=""nav-link"" id=""nav-food-tab"" data-bs-toggle=""tab"" data-bs-target=""#nav-food"" type=""button"" role=""tab"" (click)=""scroll(suppDefinition)"" aria-controls=""nav-profile"" aria-selected=""false""><div class=""icon-box"" id=""icon-box""><img src=""./assets/images/valtetec-support/shortcut-icon-1.svg"" alt>
+        <nav><div class=""nav nav-tabs"" id=""nav-tab"" role=""tablist""><button class=""nav-link"" id=""nav-food-tab"" data-bs-toggle=""tab"" data-bs-target=""#nav-food"" type=""button"" role=""tab"" onclick=""document.getElementById('suppDefinition').scrollIntoView({behavior:'smooth'})"" aria-controls=""nav-profile"" aria-selected=""false""><div class=""icon-box"" id=""icon-box""><img src=""./assets/images/valtetec-support/shortcut-icon-1.svg"" alt>
 
                         <p> تعاریف <br> پشتیبانی</p></div></button>
-                <button class=""nav-link"" id=""nav-transport-tab"" data-bs-toggle=""tab"" data-bs-target=""#nav-transport"" type=""button"" (click)=""scroll(suppProcess)"" role=""tab"" aria-controls=""nav-contact"" aria-selected=""false""><div class=""icon-box""><img src=""./assets/images/valtetec-support/shortcut-icon-2.svg"" alt>
+                <button class=""nav-link"" id=""nav-transport-tab"" data-bs-toggle=""tab"" data-bs-target=""#nav-transport"" type=""button"" onclick=""document.getElementById('suppProcess').scrollIntoView({behavior:'smooth'})"" role=""tab"" aria-controls=""nav-contact"" aria-selected=""false""><div class=""icon-box""><img src=""./assets/images/valtetec-support/shortcut-icon-2.svg"" alt>
                         <p> فرایند <br> پشتیبانی </p></div></button>
-                <button class=""nav-link"" id=""nav-leisure-tab"" data-bs-toggle=""tab"" data-bs-target=""#nav-leisure"" type=""button"" role=""tab"" aria-controls=""nav-home"" aria-selected=""true"" (click)=""scroll(suppValue)""><div class=""icon-box""><img src=""./assets/images/valtetec-support/shortcut-icon-3.svg"" alt>
+                <button class=""nav-link"" id=""nav-leisure-tab"" data-bs-toggle=""tab"" data-bs-target=""#nav-leisure"" type=""button"" role=""tab"" aria-controls=""nav-home"" aria-selected=""true"" onclick=""document.getElementById('suppValue').scrollIntoView({behavior:'smooth'})""><div class=""icon-box""><img src=""./assets/images/valtetec-support/shortcut-icon-3.svg"" alt>
                         <p>
                             ارزش های پشتیبانی
                         </p></div></button>
-                <button class=""nav-link"" id=""nav-charity-tab"" data-bs-toggle=""tab"" data-bs-target=""#nav-charity"" type=""button"" role=""tab"" (click)=""scroll(suppPresent)"" aria-controls=""nav-profile"" aria-selected=""false""><div class=""icon-box""><img src=""./assets/images/valtetec-support/shortcut-icon-4.svg"" alt>
+                <button class=""nav-link"" id=""nav-charity-tab"" data-bs-toggle=""tab"" data-bs-target=""#nav-charity"" type=""button"" role=""tab"" onclick=""document.getElementById('suppPresent').scrollIntoView({behavior:'smooth'})"" aria-controls=""nav-profile"" aria-selected=""false""><div class=""icon-box""><img src=""./assets/images/valtetec-support/shortcut-icon-4.svg"" alt>
                         <p>
                             قالب های پشتیبانی
                         </p></div></button>
 
-                <button class=""nav-link"" id=""nav-five-tab"" data-bs-toggle=""tab"" type=""button"" role=""tab"" (click)=""scroll(suppLearning)"" aria-controls=""nav-profile"" aria-selected=""false""><div class=""icon-box""><img src=""./assets/images/valtetec-support/shortcut-icon-5.svg"" alt>
+                <button class=""nav-link"" id=""nav-five-tab"" data-bs-toggle=""tab"" type=""button"" role=""tab"" onclick=""document.getElementById('suppLearning').scrollIntoView({behavior:'smooth'})"" aria-controls=""nav-profile"" aria-selected=""false""><div class=""icon-box""><img src=""./assets/images/valtetec-support/shortcut-icon-5.svg"" alt>
                         <p> آموزش <br> کارکنان</p></div></button></div></nav></div></div>
 ");
             // Relative "./assets/..." paths resolve against the document's base URI. Moving the
@@ -99,7 +99,7 @@ using SyvaLin
             // inserting a step means renumbering the later ones by hand.
             __builder.AddMarkupContent(5, @"<div class=""support-page-section""><div class=""text-center""><img src=""./assets/images/valtetec-support/support-logo.svg"" class=""img-fluid"" alt></div>
 
-    <div class=""custom-container""><div class=""intro-support-section "" #suppDefinition><div class=""row""><div class=""intro-box col-xxl-6 col-xl-6 col-lg-6 col-md-6  ""><p>پشتیبانی چیست؟</p>
+    <div class=""custom-container""><div class=""intro-support-section "" id=""suppDefinition""><div class=""row""><div class=""intro-box col-xxl-6 col-xl-6 col-lg-6 col-md-6  ""><p>پشتیبانی چیست؟</p>
                     <p>
                         پشتیبانی یعنی پاسخ‌گویی تا رفع مشکلات موجود در عملکرد محصولات، در بازه زمانی مشخص. پشتیبانی محصولات نیکو در قالب یکی از بسته‌های پشتیبانی و در قبال هزینه‌ای مشخص ارائه می‌شود.
                     </p></div>
@@ -120,7 +120,7 @@ using SyvaLin
             <img src=""./assets/images/valtetec-support/mid-page-icon-2.svg"" class=""mx-4"" alt></div>
         <div class=""text-center""><img src=""./assets/images/valtetec-support/banner-1.jpg"" class=""img-fluid"" alt></div>
 
-        <div class=""support-process-section"" #suppProcess><p>فرآیند پشتیبانی چگونه است؟</p>
+        <div class=""support-process-section"" id=""suppProcess""><p>فرآیند پشتیبانی چگونه است؟</p>
 
             <div class=""supp-process-box""><div><span>1</span></div>
                 <div>
@@ -153,7 +153,7 @@ using SyvaLin
 
         <div class=""text-center my-4""><img src=""./assets/images/valtetec-support/mid-page-icon-3.svg"" alt></div></div>
 
-    <div class=""custom-container""><div class=""supp-value-section"" #suppValue><p>پشتیبانی چه ارزشی دارد؟</p>
+    <div class=""custom-container""><div class=""supp-value-section"" id=""suppValue""><p>پشتیبانی چه ارزشی دارد؟</p>
             <p>
                 پروژه های سلف سرویس ذاتا به مرور زمان نیازمند مراقبت و نگهداری هستند و داشتن بسته ی خدمات پشتیبانی،تنها راهی است که پذیرنده ها را از کارکرد صحیح و با کیفیت کیوسک ها مطمئن می سازد. حتی بر اثر یک اتفاق بسیار ساده مانند رفتن برق مجموعه، ممکن
                 است در عملکرد دستگاه ها اختلال ایجاد کند. همچنین زمانی که نرم افزار مدیریت فروشگاه یا خدمات پرداخت (کارتخوان) توسط شرک تهای مربوطه تغییر یا ب هروزرسانی شده باشد نیز معمولا اختلالاتی در عملکرد کیوس کها بوجود می آید که با داشتن خدمات
@@ -170,7 +170,7 @@ using SyvaLin
     <div class=""text-center""><img src=""./assets/images/valtetec-support/mid-page-icon-4.svg"" alt>
         <img src=""./assets/images/valtetec-support/mid-page-icon-5.svg"" class=""mx-4"" alt></div>
 
-    <div class=""custom-container""><div class=""present-supp-section"" #suppPresent><p>پشتیبانی در چه قالب های ارائه می شود؟</p>
+    <div class=""custom-container""><div class=""present-supp-section"" id=""suppPresent""><p>پشتیبانی در چه قالب های ارائه می شود؟</p>
 
             <div class=""row mt-5 box-3""><div class=""col-xxl-3 col-xl-3 col-lg-3 col-md-3 col-6""><img src=""./assets/images/valtetec-support/present-supp-icon-1.svg"" alt>
                     <p> پاسخ گویی تلفنی <br> (پاسخ گویی راهنمایی <br> و رفع عیب توسط خود <br> پذیرنده) </p></div>
@@ -181,7 +181,7 @@ using SyvaLin
                 <div class=""col-xxl-3 col-xl-3 col-lg-3 col-md-3 col-6""><img src=""./assets/images/valtetec-support/present-supp-icon-4.svg"" alt>
                     <p>بازگشت سخت افزار <br> (رفع عیوب و تعمیر <br> اساسی سخت افزاری)</p></div></div></div>
 
-        <div class=""learning-supp-section"" #suppLearning><p>آموزش رایج پشتیبانی در چه موضوعاتی است؟</p>
+        <div class=""learning-supp-section"" id=""suppLearning""><p>آموزش رایج پشتیبانی در چه موضوعاتی است؟</p>
             <p>
 
                 ١- محل روشن و خاموش کیوسک <br> ٢- چگونگی تعویض کاغذ چاپگر کیوسک <br> ٣- چگونگی باز کردن براکت آل این وان و جداکردن آن از بدنه کیوسک <br> ٤- چگونگی ریست کردن بارکدخوان کیوسک <br> ٥- راه اندازی مجدد چاپگرها در صورت تعویض ویندوز دستگاه

@@ -181,7 +181,7 @@ namespace SyvaLin.Services
             },
             { "/applications/reception-kiosks", new MetadataValue()
                 {
-                    Title = "کاربرد پرداخت",
+                    Title = "کاربرد پذیرش",
                     Description = "",
                     Canonical = "https://kiosk-solutions.example/applications/reception-kiosks"
                 }

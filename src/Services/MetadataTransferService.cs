@@ -11,7 +11,7 @@ namespace SyvaLin.Services
     /// Keeps the page metadata in step with the current URL and raises PropertyChanged for each of
     /// its three values.
     /// </summary>
-    public class MetadataTransferService
+    public class MetadataTransferService : IDisposable
     {
         private string _title;
         private string _canonical;

@@ -208,7 +208,7 @@ namespace SyvaLin.Shared
             // This indent differs from ListItemIndent, so it is a literal here. Only whitespace
             // text changes, not the layout rules.
             builder.AddMarkupContent(209, "\r\n                                         ");
-            AddMenuItem(builder, 210, "/applications/information-kiosks", null, "<img src=\"./assets/images/menu-icon/Icons/Solutions/Asset%2024.svg\" alt> اطلاع رسانی\r\n                                            ");
+            AddMenuItem(builder, 210, "/applications/information-kiosks", null, "<img src=\"./assets/images/menu-icon/Icons/Solutions/Asset%2025.svg\" alt> اطلاع رسانی\r\n                                            ");
             builder.AddMarkupContent(217, "\r\n                                       \r\n                                        ");
             // This entry is raw markup without a NavLink or href, so clicking it never navigates.
             // Its routerLink attribute is just an unknown attribute to the browser.

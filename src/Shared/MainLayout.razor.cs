@@ -13,11 +13,12 @@ namespace SyvaLin.Shared
 
         /// <summary>
         /// JavaScript interop only works after the component has rendered, so the module import and
-        /// init calls live here. They run after every render, not only the first.
+        /// init calls live here. The module is imported once; the init calls run after every render,
+        /// not only the first.
         /// </summary>
         protected override async Task OnAfterRenderAsync(bool firstRender)
         {
-            var modual = await JS.InvokeAsync<IJSObjectReference>("import", "/Shared/MainLayout.razor.js");
+            var modual = this.modual ?? await JS.InvokeAsync<IJSObjectReference>("import", "/Shared/MainLayout.razor.js");
             this.modual = modual;
 
             await JS.InvokeAsync<object>("initializeAOS");

@@ -1,4 +1,5 @@
 using System.Net;
+using System.Text.RegularExpressions;
 using AngleSharp.Dom;
 using AngleSharp.Html.Parser;
 using Microsoft.AspNetCore.Mvc.Testing;
@@ -54,6 +55,8 @@ public class SiteTests : IClassFixture<WebApplicationFactory<Program>>
     [InlineData("/applications", "کاربردهای آریتا")]
     [InlineData("/applications/self-ordering-kiosks", "چرا کیوسک های سفارش گیری؟")]
     [InlineData("/applications/ticketing-kiosk", "چرا کیوسک های بلیت دهی؟")]
+    // Its description is of ticketing, not copied from the reception page.
+    [InlineData("/applications/ticketing-kiosk", "مسافران و بازدیدکننده ها با دریافت بلیت های خود")]
     [InlineData("/applications/payment-kiosks", "چرا کیوسک های پرداخت؟")]
     [InlineData("/applications/reception-kiosks", "چرا کیوسک های پذیرش؟")]
     [InlineData("/applications/information-kiosks", "چرا کیوسک های اطلاع رسانی؟")]
@@ -80,6 +83,43 @@ public class SiteTests : IClassFixture<WebApplicationFactory<Program>>
         Assert.Contains(pageText, page.QuerySelector("article.content")!.TextContent);
         Assert.DoesNotContain("صفحه ای در این نشانی پیدا نشد", page.QuerySelector("article.content")!.TextContent);
         AssertInsideLayout(page);
+    }
+
+    [Theory]
+    // The health card on the payment page opens the healthcare market.
+    [InlineData("/applications/payment-kiosks", "کیوسک های پرداخت در بازار درمانی", "/markets/healthcare-kiosks")]
+    // A kiosk slide opens the hardware page of its size (14 inch mini, 21 inch macro), at its section.
+    [InlineData("/Digital-menu", "کیوسک 14 اینچ دیواری", "/hardwares/mini-kiosk#macroDiva")]
+    [InlineData("/Ecommerce-website-design", "کیوسک 21 اینچ ایستاده", "/hardwares/macro-kiosk#macroIsta")]
+    public async Task ALink_OpensThePageItsTextNames(string address, string text, string target)
+    {
+        var link = (await Open(address)).QuerySelectorAll("a").First(a => a.TextContent.Contains(text));
+        Assert.Equal(target, link.GetAttribute("href"));
+
+        var parts = target.Split('#');
+        var page = await Open(parts[0]);
+        Assert.DoesNotContain("صفحه ای در این نشانی پیدا نشد", page.QuerySelector("article.content")!.TextContent);
+        if (parts.Length > 1)
+        {
+            Assert.NotNull(page.GetElementById(parts[1]));
+        }
+    }
+
+    [Theory]
+    [InlineData("/support-services")]
+    [InlineData("/about/design")]
+    public async Task EveryTabButton_ScrollsToASectionOfItsPage(string address)
+    {
+        var page = await Open(address);
+        var tabs = page.QuerySelectorAll("button.nav-link");
+
+        Assert.Equal(5, tabs.Length);
+        foreach (var tab in tabs)
+        {
+            var id = Regex.Match(tab.GetAttribute("onclick") ?? "", @"getElementById\('(\w+)'\)\.scrollIntoView").Groups[1].Value;
+            Assert.NotEmpty(id);
+            Assert.NotNull(page.GetElementById(id));
+        }
     }
 
     [Fact]
