@@ -1,5 +1,3 @@
-#pragma warning disable 1591
-
 namespace SyvaLin.Pages
 {
     using Microsoft.AspNetCore.Components;
@@ -17,7 +15,6 @@ namespace SyvaLin.Pages
     [Microsoft.AspNetCore.Components.RouteAttribute("/hardwares")]
     public class HardWare : Microsoft.AspNetCore.Components.ComponentBase
     {
-        #pragma warning disable 1998
         /// <summary>
         /// Renders the kiosk hardware page reached at /hardwares. It has no parameters, fields or
         /// event handlers, so the tree is the same on every render. In order, it builds the page
@@ -476,7 +473,5 @@ namespace SyvaLin.Pages
             // the method is balanced.
             __builder.CloseElement();
         }
-        #pragma warning restore 1998
     }
 }
-#pragma warning restore 1591

@@ -1,20 +1,12 @@
-#nullable restore
-#pragma warning restore 1591
 namespace SyvaLin.Pages
 {
-    #line default
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Linq;
     using global::System.Threading.Tasks;
     using global::Microsoft.AspNetCore.Components;
-    #line default
-    #line 1 "D:\NewProjectForServerSideV8\SyvaLin\Pages\LaboratoryAcceptanceSolution.razor"
-using Microsoft.AspNetCore.Components.Forms;
+    using Microsoft.AspNetCore.Components.Forms;
 
-#line default
-#line hidden
-#nullable disable
     /// <summary>
     /// Blazor routes requests for this path to this component; changing the template breaks
     /// existing links to the laboratory kiosk page, because no other route is declared for it here.
@@ -22,7 +14,6 @@ using Microsoft.AspNetCore.Components.Forms;
     [global::Microsoft.AspNetCore.Components.RouteAttribute("/markets/healthcare-kiosks/laboratory")]
     public class LaboratoryAcceptanceSolution : global::Microsoft.AspNetCore.Components.ComponentBase
     {
-        #pragma warning disable 1998
         /// <summary>
         /// The whole page is built from constant markup, so the render tree is identical on every
         /// render and the component holds no state, parameters or event handlers to keep in sync.
@@ -65,7 +56,5 @@ using Microsoft.AspNetCore.Components.Forms;
             // character, so a change to it has to be made in both places to keep them alike.
             __builder.AddMarkupContent(9, "<section><div class=\"container\"><div class=\"row justify-content-center\"><div class=\"col-md-10\"><div class=\"support-valtetec text-center\" style=\"margin-top:0 !important;\"><div class=\"container\"><div class=\"row justify-content-center\"><div class=\"titleContact\"><h3 class=\"fw-bold text-white\">پشتیبانی نیکو</h3>\r\n                                <a href=\"#\" class=\"btn btn-orange-n text-white mt-4 mb-3\" style=\"font-size: 14px;padding-right: 30px;\r\n                                    padding-left:30px\">از پشتیبانی نیکو بیشتر بدانید<img src=\"./assets/images/Vector.png\" style=\"position:relative;right:15px\"></a></div></div></div></div></div></div></div></section>");
         }
-        #pragma warning restore 1998
     }
 }
-#pragma warning restore 1591

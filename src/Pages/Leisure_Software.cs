@@ -1,8 +1,5 @@
-#nullable restore
-#pragma warning restore 1591
 namespace SyvaLin.Pages
 {
-    #line default
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Linq;
@@ -15,7 +12,6 @@ namespace SyvaLin.Pages
     [global::Microsoft.AspNetCore.Components.RouteAttribute("/softwares/tourism-management-software")]
     public class Leisure_Software : global::Microsoft.AspNetCore.Components.ComponentBase
     {
-        #pragma warning disable 1998
         /// <summary>
         /// Like the laboratory page, this builds only constant frames, so re-rendering always
         /// produces the same output.
@@ -58,7 +54,5 @@ namespace SyvaLin.Pages
             // sequence number 9, which only has to be unique within this component.
             __builder.AddMarkupContent(9, "<section><div class=\"container\"><div class=\"row justify-content-center\"><div class=\"col-md-10\"><div class=\"support-valtetec text-center\" style=\"margin-top:0 !important;\"><div class=\"container\"><div class=\"row justify-content-center\"><div class=\"titleContact\"><h3 class=\"fw-bold text-white\">پشتیبانی نیکو</h3>\r\n                                <a href=\"#\" class=\"btn btn-orange-n text-white mt-4 mb-3\" style=\"font-size: 14px;padding-right: 30px;\r\n                                    padding-left:30px\">از پشتیبانی نیکو بیشتر بدانید<img src=\"./assets/images/Vector.png\" style=\"position:relative;right:15px\"></a></div></div></div></div></div></div></div></section>");
         }
-        #pragma warning restore 1998
     }
 }
-#pragma warning restore 1591

@@ -1,5 +1,3 @@
-#pragma warning disable 1591
-
 namespace SyvaLin.Pages
 {
     using Microsoft.AspNetCore.Components;
@@ -20,7 +18,6 @@ namespace SyvaLin.Pages
     [global::Microsoft.AspNetCore.Components.RouteAttribute("/markets")]
     public class Solutions : global::Microsoft.AspNetCore.Components.ComponentBase
     {
-        #pragma warning disable 1998
         /// <summary>
         /// Renders the whole page as a fixed sequence. The integer passed to every builder call is
         /// a sequence number that Blazor's diff uses to match frames between renders, so each must
@@ -234,7 +231,5 @@ namespace SyvaLin.Pages
             __builder.CloseElement();
             __builder.CloseElement();
         }
-        #pragma warning restore 1998
     }
 }
-#pragma warning restore 1591

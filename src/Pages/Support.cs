@@ -1,40 +1,12 @@
-#pragma warning disable 1591
-
 namespace SyvaLin.Pages
 {
-    #line hidden
     using Microsoft.AspNetCore.Components;
-#nullable restore
-using Microsoft.AspNetCore.Components.Forms;
+    using Microsoft.AspNetCore.Components.Forms;
+    using Microsoft.AspNetCore.Components.Routing;
+    using Microsoft.AspNetCore.Components.Web;
+    using Microsoft.AspNetCore.Components.Web.Virtualization;
+    using SyvaLin;
 
-#line default
-#line hidden
-#nullable disable
-#nullable restore
-using Microsoft.AspNetCore.Components.Routing;
-
-#line default
-#line hidden
-#nullable disable
-#nullable restore
-using Microsoft.AspNetCore.Components.Web;
-
-#line default
-#line hidden
-#nullable disable
-#nullable restore
-using Microsoft.AspNetCore.Components.Web.Virtualization;
-
-#line default
-#line hidden
-#nullable disable
-#nullable restore
-using SyvaLin
-
-#line default
-#line hidden
-#nullable disable
-    ;
     /// <summary>
     /// The route is the only way this page is reached. Changing it breaks any link or bookmark that
     /// points at "/support-services", and two components must not claim the same template.
@@ -42,7 +14,6 @@ using SyvaLin
     [Microsoft.AspNetCore.Components.RouteAttribute("/support-services")]
     public class Support : ComponentBase
     {
-        #pragma warning disable 1998
         /// <summary>
         /// The whole page is static. Nothing here reads parameters or state, so every render
         /// produces the same frames, and diffing after the first render finds no changes.
@@ -188,7 +159,5 @@ using SyvaLin
                 (ارسال فایل برای پذیرنده) <br> 6- نرم افزار Anydesk و نصب آن روی سیستم پذیرنده برای ارتباط با واحد پشتیبانی نیکو از راه دور
             </p></div></div></div>");
         }
-        #pragma warning restore 1998
     }
 }
-#pragma warning restore 1591

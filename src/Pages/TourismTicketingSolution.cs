@@ -1,41 +1,13 @@
-#pragma warning disable 1591
-
 namespace SyvaLin.Pages
 {
-    #line hidden
     using System.Collections.Generic;
     using Microsoft.AspNetCore.Components;
-#nullable restore
-using Microsoft.AspNetCore.Components.Forms;
+    using Microsoft.AspNetCore.Components.Forms;
+    using Microsoft.AspNetCore.Components.Routing;
+    using Microsoft.AspNetCore.Components.Web;
+    using Microsoft.AspNetCore.Components.Web.Virtualization;
+    using SyvaLin;
 
-#line default
-#line hidden
-#nullable disable
-#nullable restore
-using Microsoft.AspNetCore.Components.Routing;
-
-#line default
-#line hidden
-#nullable disable
-#nullable restore
-using Microsoft.AspNetCore.Components.Web;
-
-#line default
-#line hidden
-#nullable disable
-#nullable restore
-using Microsoft.AspNetCore.Components.Web.Virtualization;
-
-#line default
-#line hidden
-#nullable disable
-#nullable restore
-using SyvaLin
-
-#line default
-#line hidden
-#nullable disable
-    ;
     /// <summary>
     /// The route has three segments. Because it is not the root path, the relative image URLs below
     /// only reach "/assets" when the host page sets a base URI at the site root. Without that, they
@@ -44,7 +16,6 @@ using SyvaLin
     [Microsoft.AspNetCore.Components.RouteAttribute("/markets/tourism-kiosks/ticketing-kiosk")]
     public class TourismTicketingSolution : ComponentBase
     {
-        #pragma warning disable 1998
         /// <summary>
         /// The method only emits fixed markup, so the page renders the same for every visitor. The
         /// sequence numbers 0 to 8 must stay literal and ascending for render-tree diffing.
@@ -192,7 +163,5 @@ using SyvaLin
                     <div class=""btn-icon-order-total""><div class=""btn-icon-order""><img src=""./assets/images/section/leisure-solution/راهکار بلت دهی گردشگری/5.svg""></div>
                         <p>تفریحی</p></div></div></div></div></div></section>");
         }
-        #pragma warning restore 1998
     }
 }
-#pragma warning restore 1591
