@@ -37,8 +37,7 @@ namespace SyvaLin.Pages
                 // The import is awaited before the slider calls. An ES module's top-level code has
                 // finished running by the time its import resolves, so anything the module sets up
                 // is in place before the global functions below are invoked.
-                var module = await JS.InvokeAsync<IJSObjectReference>("import", "./Pages/Index.razor.js");
-                modual = module;
+                modual = await JS.InvokeAsync<IJSObjectReference>("import", "./Pages/Index.razor.js");
 
 
 

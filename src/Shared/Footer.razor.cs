@@ -111,7 +111,7 @@ namespace SyvaLin.Shared
         // are handled.
         if (btnscroll != null)
         {
-            var js = await btnscroll.InvokeAsync<object>("onMoveToUp");
+            await btnscroll.InvokeAsync<object>("onMoveToUp");
             firstRender= false;
         }
         else
@@ -119,7 +119,7 @@ namespace SyvaLin.Shared
             // Imports the module on demand when the click wins that race, then scrolls the same
             // way.
             btnscroll = await JS.InvokeAsync<IJSObjectReference>(identifier: "import", args: "/Shared/Footer.razor.js");
-            var js = await btnscroll.InvokeAsync<object>("onMoveToUp");
+            await btnscroll.InvokeAsync<object>("onMoveToUp");
         }
     }
 

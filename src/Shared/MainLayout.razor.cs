@@ -18,8 +18,7 @@ namespace SyvaLin.Shared
         /// </summary>
         protected override async Task OnAfterRenderAsync(bool firstRender)
         {
-            var modual = this.modual ?? await JS.InvokeAsync<IJSObjectReference>("import", "/Shared/MainLayout.razor.js");
-            this.modual = modual;
+            modual ??= await JS.InvokeAsync<IJSObjectReference>("import", "/Shared/MainLayout.razor.js");
 
             await JS.InvokeAsync<object>("initializeAOS");
             await JS.InvokeAsync<object>("initFindId");
