@@ -5,8 +5,8 @@ namespace SyvaLin.Services
 {
     /// <summary>
     /// Maps route suffixes to the title, description and canonical link for that page.
-    /// MetadataTransferService does not look keys up exactly. It picks every key that the full
-    /// current URL ends with, then takes the longest one.
+    /// MetadataTransferService does not look keys up exactly. It picks every key that the
+    /// current URL, less its #fragment, ends with, then takes the longest one.
     /// </summary>
     public class MetadataProvider
     {

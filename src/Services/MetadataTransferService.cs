@@ -71,6 +71,8 @@ namespace SyvaLin.Services
 
         private void UpdateMetadata(string url)
         {
+            // The keys are routes, so a #fragment is left out before they are compared.
+            url = url.Split('#')[0];
             // FirstOrDefault on KeyValuePair returns a default pair whose Value is null when
             // nothing matches, which the check below covers.
             var meta = _metadataProvider.RouteDetailMapping

@@ -2,7 +2,11 @@ using System.Net;
 using System.Text.RegularExpressions;
 using AngleSharp.Dom;
 using AngleSharp.Html.Parser;
+using Bunit;
+using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.DependencyInjection;
+using SyvaLin.Services;
 using Xunit;
 
 namespace SyvaLin.Tests;
@@ -148,6 +152,13 @@ public class SiteTests : IClassFixture<WebApplicationFactory<Program>>
         Assert.Equal("طراحی در شرکت راهکارهای کیوسک نیکو", design.Head!.QuerySelector("title")!.TextContent);
         Assert.Equal("طراحی صنعتی، طراحی واسط کاربری، طراحی خدمات و فرایند طراحی در شرکت راهکارهای کیوسک نیکو",
             design.Head.QuerySelector("meta[name=description]")!.GetAttribute("content"));
+
+        // An address with a #fragment, as a slide's link opens it, keeps its page's metadata.
+        using var context = new BunitContext();
+        var navigation = context.Services.GetRequiredService<NavigationManager>();
+        using var metadata = new MetadataTransferService(navigation, new MetadataProvider());
+        navigation.NavigateTo("/hardwares/mini-kiosk#macroDiva");
+        Assert.Equal("کیوسک مینی نیکو", metadata.Title);
 
         var unknown = await Open("/no-such-page");
         Assert.Equal("", unknown.Head!.QuerySelector("title")!.TextContent);
